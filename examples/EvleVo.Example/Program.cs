@@ -15,9 +15,10 @@ namespace EvleVo.Example
             SourceInfo info;
             try
             {
-                info = JsonConvert.DeserializeObject<SourceInfo>(Console.In.ReadToEnd());
+                info = JsonConvert.DeserializeObject<SourceInfo>(Console.In.ReadToEnd())
+                    ?? throw new JsonSerializationException("No source message on standard input.");
             }
-            catch (JsonSerializationException ex)
+            catch (JsonException ex)
             {
                 Console.Error.WriteLine(ex.Message);
                 return 1;
