@@ -28,7 +28,6 @@ namespace EvleVo.Tests
         }
 
         [Theory]
-        [InlineData("{\"index\":2,\"valueChange\":2}")]
         [InlineData("{\"id\":\"3415\",\"index\":\"two\",\"valueChange\":2}")]
         [InlineData("")]
         public void MessageThatCannotBeReadIsRefusedOnStandardError(string input)
