@@ -1,4 +1,3 @@
-using EvleVo.Security;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
