@@ -158,7 +158,7 @@ namespace EvleVo
 
         public static RenravioEventArgs AudioToggleChangedEvent(bool value, string id)
         {
-            return new RenravioEventArgs(0, 0, 0, (value ? 1 : 0), id);
+            return new RenravioEventArgs(0, 0, 0, value ? 1 : 0, id);
         }
     }
 }
