@@ -122,16 +122,16 @@ namespace EvleVo
 
         public static RenravioEventArgs PresetChangedEvent(bool state, string id)
         {
-            var aValue = state ? 1 : 0;
+            var stateValue = state ? 1 : 0;
             // Message type 6 puts the state in both DValue and AValue so readers of either slot
             // get it.
-            return new RenravioEventArgs(6, 0, aValue, aValue, id);
+            return new RenravioEventArgs(6, 0, stateValue, stateValue, id);
         }
 
         public static RenravioEventArgs PresetChangedEvent(int presetNumber, bool state, string id)
         {
-            var aValue = state ? 1 : 0;
-            return new RenravioEventArgs(6, presetNumber, aValue, aValue, id);
+            var stateValue = state ? 1 : 0;
+            return new RenravioEventArgs(6, presetNumber, stateValue, stateValue, id);
         }
 
         public static RenravioEventArgs SourceInfoChangedEvent(int index, bool value)
