@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace EvleVo
 {
     /// <summary>
@@ -40,10 +42,10 @@ namespace EvleVo
         /// <summary>
         /// Maps button index to icon number.
         /// </summary>
-        System.Collections.Generic.Dictionary<int, int>? ControlButtonsIcons { get; set; }
-        System.Collections.Generic.Dictionary<int, int>? DPadButtonsIcons { get; set; }
-        System.Collections.Generic.Dictionary<int, string>? ControlButtonsLabels { get; set; }
-        System.Collections.Generic.Dictionary<int, string>? DPadButtonsLabels { get; set; }
-        System.Collections.Generic.Dictionary<int, string>? InfoTextLabels { get; set; }
+        Dictionary<int, int>? ControlButtonsIcons { get; set; }
+        Dictionary<int, int>? DPadButtonsIcons { get; set; }
+        Dictionary<int, string>? ControlButtonsLabels { get; set; }
+        Dictionary<int, string>? DPadButtonsLabels { get; set; }
+        Dictionary<int, string>? InfoTextLabels { get; set; }
     }
 }

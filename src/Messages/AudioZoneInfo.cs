@@ -1,3 +1,5 @@
+using Newtonsoft.Json;
+
 namespace EvleVo.Messages
 {
     /// <summary>
@@ -9,12 +11,12 @@ namespace EvleVo.Messages
         /// <summary>
         /// The ID of the processor where this area is. Required.
         /// </summary>
-        [Newtonsoft.Json.JsonRequired]
+        [JsonRequired]
         public string ProcessorId { get; set; }
         /// <summary>
         /// The ID of the area this audio zone belongs to. Required.
         /// </summary>
-        [Newtonsoft.Json.JsonRequired]
+        [JsonRequired]
         public string Id { get; set; }
         /// <summary>
         /// The ID of the current source playing in this zone.
